@@ -41,7 +41,7 @@ namespace LanbeRix
             // ENTER or for a single key, and its value is not kept.
             string Username = Console.ReadLine();
             Console.Clear();
-            Console.WriteLine("Hi, Unknown!", Username);
+            Console.WriteLine("Hi, {0}!", Username);
             Console.WriteLine("Press <ENTER> to enter your passphrase!");
             Console.ReadLine();
             Console.Clear();

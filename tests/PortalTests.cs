@@ -47,5 +47,15 @@ namespace LanbeRix.Tests
             Assert.Contains("Welcome to GarneLio Clientside Portal!", Output);
             Assert.Equal(0, ExitCode);
         }
+
+        [Fact]
+        public void Login_GreetsByNameMasksPassphraseAndRefuses()
+        {
+            var (Output, ExitCode) = RunPortal("alice");
+            Assert.Contains("Hi, alice!", Output);
+            Assert.Contains("Password: ****", Output);
+            Assert.Contains("You have entered the user name or password wrong, Press <ENTER> to exit!", Output);
+            Assert.Equal(0, ExitCode);
+        }
     }
 }
